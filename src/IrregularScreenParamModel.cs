@@ -8,8 +8,7 @@ namespace Common.Model
     public class IrregularScreenParamModel
     {
         /// <summary>
-        /// Unlike the other folder paths here, this one has no description; it stands apart from
-        /// IrregularCabinetLibFolderPath, so the two must not be swapped.
+        /// 柜体库路径（与异形柜库路径 IrregularCabinetLibFolderPath 不同）
         /// </summary>
         public string CabinetLibFolderPath { get; set; }
 
